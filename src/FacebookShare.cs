@@ -25,9 +25,7 @@ public class FacebookShare : MonoBehaviour
 		
 		
 		
-		string generatedURL = baseUrl;
-		
-		generatedURL = generatedURL + (Uri.EscapeUriString(params0 + params1));
+		string generatedURL = baseUrl + Uri.EscapeUriString(params0 + params1);
 		
 		Application.OpenURL(generatedURL);
 	}
@@ -45,11 +43,9 @@ public class FacebookShare : MonoBehaviour
 		
 		
 		
-		string generatedURL = baseUrl;
-		
 		// EscapeUriString leaves '?', '&' and '=' alone, so the ampersands still split the sharer
 		// parameters.
-		generatedURL = generatedURL + (Uri.EscapeUriString(params0 + params1 + params2));
+		string generatedURL = baseUrl + Uri.EscapeUriString(params0 + params1 + params2);
 		
 		Application.OpenURL(generatedURL);
 	}
