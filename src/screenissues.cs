@@ -37,11 +37,11 @@ public class screenissues : MonoBehaviour
 		// 1.0f forces float division.
 		float aspect = (1.0f * Screen.width) / Screen.height;
 		
-		cam = ((Camera) transform.gameObject.GetComponent(typeof(Camera)));
+		cam = (Camera) transform.gameObject.GetComponent(typeof(Camera));
 		
 		// Multiplying by aspect/0.625 keeps the visible width that of a 0.625 screen; a 0.5 screen
 		// gets factor 0.8.
-		cam.projectionMatrix = (Matrix4x4.Scale(new Vector3((aspect / baseAspect), 1f, 1f)) * cam.projectionMatrix);
+		cam.projectionMatrix = Matrix4x4.Scale(new Vector3(aspect / baseAspect, 1f, 1f)) * cam.projectionMatrix;
 	}
 	
 	public virtual void Main()
